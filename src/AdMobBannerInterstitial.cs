@@ -19,7 +19,7 @@ public class AdMobBannerInterstitial : MonoBehaviour
     {
         get
         {
-            return "" + SceneManager.GetActiveScene().name + "_" + this.gameObject.name + "";
+            return SceneManager.GetActiveScene().name + "_" + gameObject.name;
         }
     }
     // Use this for initialization
