@@ -25,9 +25,9 @@ public class AdMobBannerInterstitial : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        GoogleMobileAd.OnInterstitialLoaded += OnInterstisialsLoaded;
-        GoogleMobileAd.OnInterstitialOpened += OnInterstisialsOpen;
-        GoogleMobileAd.OnInterstitialClosed += OnInterstisialsClosed;
+        GoogleMobileAd.OnInterstitialLoaded += OnInterstitialLoaded;
+        GoogleMobileAd.OnInterstitialOpened += OnInterstitialOpen;
+        GoogleMobileAd.OnInterstitialClosed += OnInterstitialClosed;
         if (GetComponent<Cam>()._StarterAds)
         {
             StartCoroutine(ShowBanner10Sec());
@@ -35,17 +35,17 @@ public class AdMobBannerInterstitial : MonoBehaviour
 
     }
 
-    void OnInterstisialsLoaded()
+    void OnInterstitialLoaded()
     {
         
     }
 
-    void OnInterstisialsOpen()
+    void OnInterstitialOpen()
     {
 
     }
 
-    void OnInterstisialsClosed()
+    void OnInterstitialClosed()
     {
         // Every close pays out, whether the ad came from Start or ShowBanner.
         GetComponent<Cam>()._BallCounter += GetComponent<Cam>()._BallperAds;
